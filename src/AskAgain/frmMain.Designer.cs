@@ -934,7 +934,6 @@ namespace AskAgain
             // 
             // saveFileDialog
             // 
-            this.saveFileDialog.CheckFileExists = true;
             this.saveFileDialog.FileName = "無題";
             this.saveFileDialog.Filter = "テキストファイル|*.txt";
             this.saveFileDialog.Title = "テキストファイルの保存";
