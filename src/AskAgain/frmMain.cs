@@ -799,8 +799,8 @@ namespace AskAgain
         }
 
         /// <summary>
-        /// Only the first dropped file is used. An extension of exactly ".txt" (case-sensitive)
-        /// opens as text, and anything else goes to the player.
+        /// Only the first dropped file is used. An extension of ".txt", in any case, opens as
+        /// text, and anything else goes to the player.
         /// </summary>
         private void tbMain_DragDrop(object sender, DragEventArgs e)  //DragDrop
         {
@@ -808,7 +808,7 @@ namespace AskAgain
             //ドロップされたすべてのファイル名を取得する
             string[] fileName = (string[])e.Data.GetData(DataFormats.FileDrop, false);
             string firstFile = fileName[0];
-            if (Path.GetExtension(firstFile) == ".txt")
+            if (string.Equals(Path.GetExtension(firstFile), ".txt", StringComparison.OrdinalIgnoreCase))
                 openTxt(firstFile);
             else
                 openMusicFile(firstFile);
@@ -1323,14 +1323,14 @@ namespace AskAgain
             string bkText = tbMain.Text;
             try
             {
-                // Only No stops here. Yes and Cancel both go on and replace the recorded parts.
+                // Only Yes goes on and replaces the recorded parts. No and Cancel stop here.
                 if (this.LDList.Count > 0)
                 {
                     DialogResult result5 = MessageBox.Show("現在作成中の問題データはクリアされますがよろしいですか？",
                     "確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                     if (result5 == DialogResult.Yes)
                     { }
-                    else if (result5 == DialogResult.No)
+                    else if (result5 == DialogResult.No || result5 == DialogResult.Cancel)
                     {
                         return;
                     }
@@ -1375,7 +1375,7 @@ namespace AskAgain
                     // The audio name comes from the eig file, so the combined full path must stay
                     // inside the eig's own folder. Any other result throws, and the catch below
                     // puts the old text back.
-                    if (!musicFile.StartsWith(eigDir.TrimEnd('\\') + "\\", StringComparison.OrdinalIgnoreCase))
+                    if (!musicFile.StartsWith(eigDir.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
                     {
                         throw new InvalidDataException("音声ファイル名が不正です。");
                     }
@@ -1400,7 +1400,7 @@ namespace AskAgain
         /// <summary>
         /// Writes every sentence and translation in the eigs file to output.txt, and a shuffled
         /// copy to outputRnd.txt. Both paths are relative to the working directory. A cancelled
-        /// dialog still writes both files, empty.
+        /// dialog writes nothing.
         /// </summary>
         private void tsmiEigs_Click(object sender, EventArgs e)
         {
@@ -1415,7 +1415,7 @@ namespace AskAgain
                     "確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                     if (result5 == DialogResult.Yes)
                     { }
-                    else if (result5 == DialogResult.No)
+                    else if (result5 == DialogResult.No || result5 == DialogResult.Cancel)
                     {
                         return;
                     }
@@ -1468,6 +1468,8 @@ namespace AskAgain
                     }
 
                 }
+                else
+                    return;
                 string outSR = "";
                 Random rand = new Random();
                 // Each pass takes a random remaining entry and removes it. Example: three entries
