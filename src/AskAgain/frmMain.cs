@@ -40,6 +40,8 @@ namespace AskAgain
         public frmMain()
         {
             InitializeComponent();
+            // Mono gives a TextBox its own ContextMenu, which would hide contextMenuStrip1.
+            tbMain.ContextMenu = null;
         }
 
         /// <summary>
@@ -833,7 +835,15 @@ namespace AskAgain
 
         private void tsmiUpdate_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://updates.example/dictation.htm");
+            try
+            {
+                System.Diagnostics.Process.Start("http://updates.example/dictation.htm");
+            }
+            catch
+            {
+                // Where the system cannot open the page (Mono), its address is shown instead.
+                MessageBox.Show("http://updates.example/dictation.htm", APPTITLE);
+            }
         }
 
         private void tbRate_MouseDown(object sender, MouseEventArgs e)

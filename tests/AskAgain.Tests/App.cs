@@ -97,26 +97,28 @@ namespace AskAgain.Tests
         {
             List<string> shown = new List<string>();
             Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
-            HashSet<Form> seen = new HashSet<Form>();
             Dictionary<Form, int> ticks = new Dictionary<Form, int>();
             using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer())
             {
                 timer.Interval = 50;
                 timer.Tick += delegate
                 {
-                    Form dialog = Application.OpenForms.Cast<Form>()
-                        .FirstOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
-                    if (dialog == null)
-                        return;
-                    // A dialog is answered once it has settled for a few ticks.
-                    ticks[dialog] = ticks.ContainsKey(dialog) ? ticks[dialog] + 1 : 1;
-                    if (ticks[dialog] < 2)
-                        return;
-                    seen.Add(dialog);
-                    FieldInfo text = dialog.GetType().GetField("msgbox_text", Any);
-                    shown.Add(text != null ? (string)text.GetValue(dialog) : dialog.Text);
-                    Action<Form> answer = queue.Count > 0 ? queue.Dequeue() : (f => f.Close());
-                    dialog.BeginInvoke(answer, dialog);
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                    {
+                        ticks[dialog] = ticks.ContainsKey(dialog) ? ticks[dialog] + 1 : 1;
+                        // A dialog is answered once it has settled for a tick, and closed if it is
+                        // still open long after, so that a failing job fails instead of hanging.
+                        if (ticks[dialog] == 2)
+                        {
+                            FieldInfo text = dialog.GetType().GetField("msgbox_text", Any);
+                            shown.Add(text != null ? (string)text.GetValue(dialog) : dialog.Text);
+                            Action<Form> answer = queue.Count > 0 ? queue.Dequeue() : (f => f.Close());
+                            dialog.BeginInvoke(answer, dialog);
+                            return;
+                        }
+                        if (ticks[dialog] == 100)
+                            dialog.Close();
+                    }
                 };
                 timer.Start();
                 act();

@@ -63,6 +63,10 @@ namespace AskAgain.Tests
                 string missing = null;
                 app.Run("tsmiJword_Click", f => { missing = App.Find<Label>(f, "lblMessage").Text; f.Close(); });
                 Assert.Equal("辞書ファイル(GENE.TXT)が存在しません。", missing);
+                // Mono's own TextBox menu, which would come up instead, is gone.
+                Assert.Null(typeof(Control).GetField("context_menu",
+                    System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(tbMain));
+                Assert.Same(app.Get<ToolStripMenuItem>("tsmiJword").Owner, tbMain.ContextMenuStrip);
 
                 app.Place("GENE.TXT", Encoding.GetEncoding("Shift_JIS").GetBytes("saw\r\n見た\r\ni\r\n私\r\n"));
                 string[][] rows = null;
@@ -101,7 +105,7 @@ namespace AskAgain.Tests
                     {
                         App.Find<TextBox>(f, "tbSerialKey").Text = "1234-5678-9012";
                         App.Click(f, "OK");
-                        f.Close();
+                        App.Click(f, "閉じる");
                     },
                     App.Press(DialogResult.OK));
                 Assert.Equal("シリアルキーが一致しません。", shown[1]);
@@ -111,12 +115,14 @@ namespace AskAgain.Tests
         }
 
         [Fact]
-        public void ManualThatCannotBeOpenedIsSaidToBeMissing()
+        public void ManualAndUpdatePageThatCannotBeOpenedAreSaidSo()
         {
             using (App app = new App())
             {
                 Assert.Equal(new[] { "マニュアルが見つかりません" },
                     app.Run("tsmiShowManual_Click", App.Press(DialogResult.OK)));
+                Assert.Equal(new[] { "http://updates.example/dictation.htm" },
+                    app.Run("tsmiUpdate_Click", App.Press(DialogResult.OK)));
             }
         }
     }
