@@ -70,11 +70,6 @@ namespace AskAgain.Tests
             return (T)typeof(frmMain).GetField(field, Any).GetValue(Form);
         }
 
-        public void Set(string field, object value)
-        {
-            typeof(frmMain).GetField(field, Any).SetValue(Form, value);
-        }
-
         /// <summary>Calls a handler or method; a handler gets (null, EventArgs.Empty) by default.</summary>
         public object Call(string method, params object[] args)
         {
