@@ -628,7 +628,14 @@ namespace AskAgain
                 if (Properties.Settings.Default.FileName_Text != "" &&
                     Properties.Settings.Default.FileName_Text != null)
                 {
-                    SaveTextFile(Properties.Settings.Default.FileName_Text);
+                    try
+                    {
+                        SaveTextFile(Properties.Settings.Default.FileName_Text);
+                    }
+                    catch (Exception erMes)
+                    {
+                        MessageBox.Show(erMes.Message, "テキストファイルの保存エラー");
+                    }
                 }
                 else
                 {
@@ -1208,7 +1215,8 @@ namespace AskAgain
             {
                 // GENE.TXT holds line pairs: a base word, then its translation, in Shift_JIS. Keys
                 // are matched ordinally and looked up with the lowercased words from SetWordsData,
-                // so entries must be lowercase to match.
+                // so entries must be lowercase to match. An empty line where a base word belongs,
+                // such as a trailing blank line, is skipped.
                 Dictionary<string, string> wordList = new Dictionary<string, string>();
                 string GENEFile = Application.StartupPath + "\\GENE.TXT";
                 if (File.Exists(GENEFile))
@@ -1217,6 +1225,8 @@ namespace AskAgain
                     while (sr.Peek() > -1)
                     {
                         string irregWord = sr.ReadLine();
+                        if (irregWord == "")
+                            continue;
                         string[] splitedIreggWords = MakeIrregWords(irregWord);
                         // A final base word without a translation line gets null, because ReadLine
                         // returns null at end of file.
@@ -1396,6 +1406,9 @@ namespace AskAgain
                         DictationData.SaveBinaryFile(dt.musicData, musicFile);
                     }
                     this.openMusicFile(musicFile);
+                    // No txt file stands behind the loaded text, so a plain save goes to Save As.
+                    Properties.Settings.Default.FileName_Text = "";
+                    Text = defaultTextName + " - " + APPTITLE;
                 }
 
             }

@@ -77,7 +77,7 @@ namespace AskAgain.Tests
                 Assert.Equal(new[] { "設定された問題が存在しません。" },
                     app.Run("tsmiMakeEIG_Click", App.Press(DialogResult.OK)));
 
-                app.Place("GENE.TXT", ShiftJis.GetBytes("change\r\n変える\r\nfirst\r\n最初の\r\n"));
+                app.Place("GENE.TXT", ShiftJis.GetBytes("change\r\n変える\r\n\r\nfirst\r\n最初の\r\n\r\n"));
                 string wav = app.Wav("tone.wav", 10);
                 app.Call("openMusicFile", wav);
                 app.Get<TextBox>("tbMain").Text = "full text";
@@ -160,6 +160,9 @@ namespace AskAgain.Tests
             using (App app = new App(true, "pro.dat"))
             {
                 string eig = Eig(app, "q.eig", "Loaded text.", "song.wav", Part("Loaded text.", "訳"));
+                string text = Path.Combine(app.Dir, "old.txt");
+                File.WriteAllText(text, "old");
+                app.Call("openTxt", text);
                 app.Run("stmiLoadEIG_Click", App.Choose(eig));
                 Assert.Equal("Loaded text.", app.Get<TextBox>("tbMain").Text);
                 Assert.Equal("訳", app.Get<List<DictationParts>>("LDList").Single().JSentence);
@@ -167,6 +170,9 @@ namespace AskAgain.Tests
                 Assert.Equal(File.ReadAllBytes(Path.Combine(app.Dir, "tone.wav")), File.ReadAllBytes(song));
                 Assert.Equal("song.wav", app.Get<ToolStripStatusLabel>("tsslMusicFileName").Text);
                 Assert.Equal(WMPPlayState.wmppsPlaying, app.Get<WindowsMediaPlayer>("mediaPlayer").playState);
+                Assert.Equal("無題 - 聞き返しPRO", app.Form.Text);
+                Assert.Equal(new[] { "テキストファイルの保存" }, app.Run("tsmiSave_Click", App.Press(DialogResult.Cancel)));
+                Assert.Equal("old", File.ReadAllText(text));
             }
         }
 

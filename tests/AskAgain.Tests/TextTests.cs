@@ -37,16 +37,22 @@ namespace AskAgain.Tests
         }
 
         [Fact]
-        public void SaveOfAnEditedNamedTextOverwritesItWithoutADialog()
+        public void SaveOfAnEditedNamedTextOverwritesItWithoutADialogOrSaysWhyItCannot()
         {
             using (App app = new App())
             {
-                string file = Path.Combine(app.Dir, "a.txt");
+                string folder = Directory.CreateDirectory(Path.Combine(app.Dir, "sub")).FullName;
+                string file = Path.Combine(folder, "a.txt");
                 File.WriteAllText(file, "old", ShiftJis);
                 app.Call("openTxt", file);
                 app.Get<TextBox>("tbMain").Text = "新しい";
                 Assert.Empty(app.Run("tsmiSave_Click"));
                 Assert.Equal("新しい", File.ReadAllText(file, ShiftJis));
+
+                Directory.Delete(folder, true);
+                app.Get<TextBox>("tbMain").Text = "lost?";
+                Assert.Single(app.Run("tsmiSave_Click", App.Press(DialogResult.OK)));
+                Assert.False(app.Get<bool>("TxtChangeFlag"));
             }
         }
 
