@@ -941,7 +941,7 @@ namespace AskAgain
             // 
             // ofdOpenMusicFile
             // 
-            this.ofdOpenMusicFile.Filter = "音声ファイル(*.mp3;*.wma;*.wmv;*.wav;*.aac;*.m4a)|*.mp3;*.wmv;*.wav;*.aac;*.m4a|すべてのファイル(*.*)|*.*";
+            this.ofdOpenMusicFile.Filter = "音声ファイル(*.mp3;*.wma;*.wmv;*.wav;*.aac;*.m4a)|*.mp3;*.wma;*.wmv;*.wav;*.aac;*.m4a|すべてのファイル(*.*)|*.*";
             // 
             // tbMain
             // 

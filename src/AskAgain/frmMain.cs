@@ -566,8 +566,8 @@ namespace AskAgain
         }
 
         /// <summary>
-        /// Returns true only after the file was written. A cancelled dialog or any exception gives
-        /// false.
+        /// Returns true only after the file was written. A cancelled dialog gives false, and so
+        /// does any exception, after its message is shown.
         /// </summary>
         private bool SaveASTextFile()
         {
@@ -597,8 +597,9 @@ namespace AskAgain
                 }
                 return false;
             }
-            catch
+            catch (Exception erMes)
             {
+                MessageBox.Show(erMes.Message, "テキストファイルの保存エラー");
                 return false;
             }
         }
@@ -1010,7 +1011,9 @@ namespace AskAgain
             sfd.OverwritePrompt = true;
             if (sfd.ShowDialog() == DialogResult.OK)
             {
-                return sfd.FileName;
+                string fileName = sfd.FileName;
+                sfd.Dispose();
+                return fileName;
             }
             sfd.Dispose();
             return null;
@@ -1282,7 +1285,17 @@ namespace AskAgain
                         // word translations.
                         MessageBox.Show(Application.StartupPath + "に辞書ファイルを作成してください。",
                             "説明");
-                        System.Diagnostics.Process.Start(Application.StartupPath);
+                        try
+                        {
+                            System.Diagnostics.Process.Start(Application.StartupPath);
+                        }
+                        catch
+                        {
+                            // Where the system cannot open the folder (Mono), the message above
+                            // has named it.
+                        }
+                        if (noPlay)
+                            this.btnPlayStop_Click(null, null);
                         return;
                     }
                 }
