@@ -179,9 +179,9 @@ namespace AskAgain
                 ReflectShortCutKey();
 
             }
-            catch (Exception hoge)
+            catch (Exception erMes)
             {
-                MessageBox.Show(hoge.ToString());
+                MessageBox.Show(erMes.ToString());
             }
         }
 
@@ -755,15 +755,15 @@ namespace AskAgain
         /// would leave the two ends 0.1 s or less apart. Example: A = 10.0, B = 10.15; A + 0.1 is
         /// 10.1, only 0.05 from B, so A stays.
         /// </summary>
-        private double adjustPlayRange(double position, double position2, bool plus)
+        private double adjustPlayRange(double position, double otherPosition, bool plus)
         {
-            double duration = 0.1;
+            double step = 0.1;
             if (!plus)//マイナスの場合
-                duration = -1 * duration;
+                step = -1 * step;
             if (position != -1)
             {
-                if (Math.Abs(position + duration - position2) > Math.Abs(duration))
-                    position = position + duration;
+                if (Math.Abs(position + step - otherPosition) > Math.Abs(step))
+                    position = position + step;
             }
             SetPlayRangeBar();
             return position;
@@ -1142,12 +1142,12 @@ namespace AskAgain
         {
             // Playback pauses while the dialogs are open and resumes afterward only if it was
             // playing.
-            bool noPlay = false;
+            bool wasPlaying = false;
             if (this.mediaPlayer.playState == WMPPlayState.wmppsPlaying)
             {
                 mediaPlayer.controls.pause();
                 btnPlayStop.Image = Resources.PlayHS;
-                noPlay = true;
+                wasPlaying = true;
             }
 
 
@@ -1184,7 +1184,7 @@ namespace AskAgain
                 }
                 sfd.Dispose();
             }
-            if (noPlay)
+            if (wasPlaying)
                 this.btnPlayStop_Click(null, null);
         }
 
@@ -1201,12 +1201,12 @@ namespace AskAgain
                 return;
             }
 
-            bool noPlay = false;
+            bool wasPlaying = false;
             if (this.mediaPlayer.playState == WMPPlayState.wmppsPlaying)
             {
                 mediaPlayer.controls.pause();
                 btnPlayStop.Image = Resources.PlayHS;
-                noPlay = true;
+                wasPlaying = true;
             }
 
 
@@ -1230,14 +1230,14 @@ namespace AskAgain
                         string irregWord = sr.ReadLine();
                         if (irregWord == "")
                             continue;
-                        string[] splitedIreggWords = MakeIrregWords(irregWord);
+                        string[] irregWords = MakeIrregWords(irregWord);
                         // A final base word without a translation line gets null, because ReadLine
                         // returns null at end of file.
                         string translatedWord = sr.ReadLine();
                         //登録
-                        for (int i = 0; i < splitedIreggWords.Length; i++)
+                        for (int i = 0; i < irregWords.Length; i++)
                         {
-                            string spWord = splitedIreggWords[i];
+                            string spWord = irregWords[i];
                             if (!wordList.ContainsKey(spWord))
                             {
                                 wordList.Add(spWord, translatedWord);
@@ -1294,7 +1294,7 @@ namespace AskAgain
                             // Where the system cannot open the folder (Mono), the message above
                             // has named it.
                         }
-                        if (noPlay)
+                        if (wasPlaying)
                             this.btnPlayStop_Click(null, null);
                         return;
                     }
@@ -1328,7 +1328,7 @@ namespace AskAgain
                     MessageBox.Show("問題ファイル(eig)は作成されませんでした。", "聞き返し");
                 }
             }
-            if (noPlay)
+            if (wasPlaying)
                 this.btnPlayStop_Click(null, null);
 
         }
@@ -1359,11 +1359,11 @@ namespace AskAgain
                 // Only Yes goes on and replaces the recorded parts. No and Cancel stop here.
                 if (this.LDList.Count > 0)
                 {
-                    DialogResult result5 = MessageBox.Show("現在作成中の問題データはクリアされますがよろしいですか？",
+                    DialogResult clearResult = MessageBox.Show("現在作成中の問題データはクリアされますがよろしいですか？",
                     "確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                    if (result5 == DialogResult.Yes)
+                    if (clearResult == DialogResult.Yes)
                     { }
-                    else if (result5 == DialogResult.No || result5 == DialogResult.Cancel)
+                    else if (clearResult == DialogResult.No || clearResult == DialogResult.Cancel)
                     {
                         return;
                     }
@@ -1447,11 +1447,11 @@ namespace AskAgain
             {
                 if (this.LDList.Count > 0)
                 {
-                    DialogResult result5 = MessageBox.Show("現在作成中の問題データはクリアされますがよろしいですか？",
+                    DialogResult clearResult = MessageBox.Show("現在作成中の問題データはクリアされますがよろしいですか？",
                     "確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                    if (result5 == DialogResult.Yes)
+                    if (clearResult == DialogResult.Yes)
                     { }
-                    else if (result5 == DialogResult.No || result5 == DialogResult.Cancel)
+                    else if (clearResult == DialogResult.No || clearResult == DialogResult.Cancel)
                     {
                         return;
                     }
@@ -1489,12 +1489,12 @@ namespace AskAgain
                 if (openEigs.ShowDialog() == DialogResult.OK)
                 {
                     PackedDictationData pdd=BraveLorSoftLab.DictationData.LoadFromBinaryFileP(openEigs.FileName);
-                    for (int i5 = 0; i5 < pdd.QuestionList.Length; i5++)
+                    for (int i = 0; i < pdd.QuestionList.Length; i++)
                     {
-                        DictationData dd = pdd.QuestionList[i5];
-                        for (int i6 = 0; i6 < dd.DictationPartsList.Count; i6++)
+                        DictationData dd = pdd.QuestionList[i];
+                        for (int j = 0; j < dd.DictationPartsList.Count; j++)
                         {
-                            string outSS = dd.DictationPartsList[i6].Sentence + "\r\n" + dd.DictationPartsList[i6].JSentence
+                            string outSS = dd.DictationPartsList[j].Sentence + "\r\n" + dd.DictationPartsList[j].JSentence
                             + "\r\n\r\n";
                             outS += outSS;
                             rnd.Add(outSS);
