@@ -135,7 +135,6 @@ namespace AskAgain
                 // Maximum is raised to 10 before setting Value, and index 5 selects 1.0.
                 this.tbRate.Maximum = this.RateList.Length - 1;
                 tbRate.Value = 5;
-                int Top = pnlProgress_MAX.Top;
                 int Left = pnlProgress_MAX.Left;
                 int Width = pnlProgress_MAX.Width;
                 // Centres the marker on the bar's left end. With Left 6 and width 5 that is 3.5,
@@ -421,7 +420,6 @@ namespace AskAgain
             {
                 if (mediaPlayer.playState == WMPPlayState.wmppsPlaying)
                 {
-                    int Top = pnlProgress_MAX.Top;
                     int Left = pnlProgress_MAX.Left;
                     int Width = pnlProgress_MAX.Width;
                     if (Settings.Default.PositionA != -1)
@@ -624,8 +622,6 @@ namespace AskAgain
         {
             if (!TxtChangeFlag)
             {
-                string editingFile = Properties.Settings.Default.FileName_Text;
-                String dicFile = Properties.Settings.Default.FileName_Text;
                 if (Properties.Settings.Default.FileName_Text != "" &&
                     Properties.Settings.Default.FileName_Text != null)
                 {
@@ -733,7 +729,7 @@ namespace AskAgain
                 Properties.Settings.Default.Location = Location;//ウインドウ位置記録
             }
             // Resume reopens the files and seeks here on the next start.
-            Properties.Settings.Default.Position = mediaPlayer.controls.currentPosition; ;//再生位置記録
+            Properties.Settings.Default.Position = mediaPlayer.controls.currentPosition;//再生位置記録
             Properties.Settings.Default.Save();
 
         }
@@ -1068,7 +1064,7 @@ namespace AskAgain
             {
                 WordPosition wp = new WordPosition();
                 wp.Position = Sentence.IndexOf(words[i], index);
-                wp.Word = words[i].ToLower(); ;
+                wp.Word = words[i].ToLower();
                 wordsdata.Add(wp);
                 //次は　１つ前の単語のindex+length
                 index = wp.Position + wp.Word.Length;
@@ -1484,7 +1480,6 @@ namespace AskAgain
                 //文字列で処理
                 string outS = "";
                 List<string> rnd = new List<string>();
-                int c = 1;
                 openEigs.InitialDirectory = Properties.Settings.Default.Directry_Text;
                 if (openEigs.ShowDialog() == DialogResult.OK)
                 {
@@ -1498,8 +1493,6 @@ namespace AskAgain
                             + "\r\n\r\n";
                             outS += outSS;
                             rnd.Add(outSS);
-
-                            c++;
                         }
                     }
 
