@@ -606,7 +606,7 @@ namespace AskAgain
         {
             System.IO.StreamWriter sw =
                 new System.IO.StreamWriter(file, false,
-                    System.Text.Encoding.GetEncoding(932));
+                    Encoding.GetEncoding("Shift_JIS"));
             sw.Write(this.tbMain.Text);
 
             //閉じる
