@@ -32,7 +32,7 @@ namespace AskAgain
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.tsmiMakeText = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiOpenText = new System.Windows.Forms.ToolStripMenuItem();
-            this.stmiLoadEIG = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiLoadEIG = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiEigs = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiSave = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiSaveAS = new System.Windows.Forms.ToolStripMenuItem();
@@ -78,7 +78,7 @@ namespace AskAgain
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.tsbMakeNewText = new System.Windows.Forms.ToolStripButton();
             this.tsbOpenTextFile = new System.Windows.Forms.ToolStripButton();
-            this.tspSaveTextFile = new System.Windows.Forms.ToolStripButton();
+            this.tsbSaveTextFile = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.tsbSpellCheck = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
@@ -151,7 +151,7 @@ namespace AskAgain
             this.toolStripSeparator2,
             this.tsmiMakeText,
             this.tsmiOpenText,
-            this.stmiLoadEIG,
+            this.tsmiLoadEIG,
             this.tsmiEigs,
             this.tsmiSave,
             this.tsmiSaveAS,
@@ -189,12 +189,12 @@ namespace AskAgain
             this.tsmiOpenText.Text = "テキストファイルを開く(&O)";
             this.tsmiOpenText.Click += new System.EventHandler(this.tsmiOpenText_Click);
             // 
-            // stmiLoadEIG
+            // tsmiLoadEIG
             // 
-            this.stmiLoadEIG.Name = "stmiLoadEIG";
-            this.stmiLoadEIG.Size = new System.Drawing.Size(275, 22);
-            this.stmiLoadEIG.Text = "問題ファイル(eig)の読み込み(&E)";
-            this.stmiLoadEIG.Click += new System.EventHandler(this.stmiLoadEIG_Click);
+            this.tsmiLoadEIG.Name = "tsmiLoadEIG";
+            this.tsmiLoadEIG.Size = new System.Drawing.Size(275, 22);
+            this.tsmiLoadEIG.Text = "問題ファイル(eig)の読み込み(&E)";
+            this.tsmiLoadEIG.Click += new System.EventHandler(this.tsmiLoadEIG_Click);
             // 
             // tsmiEigs
             // 
@@ -524,7 +524,7 @@ namespace AskAgain
             this.toolStripSeparator1,
             this.tsbMakeNewText,
             this.tsbOpenTextFile,
-            this.tspSaveTextFile,
+            this.tsbSaveTextFile,
             this.toolStripSeparator3,
             this.tsbSpellCheck,
             this.toolStripSeparator4,
@@ -572,16 +572,16 @@ namespace AskAgain
             this.tsbOpenTextFile.ToolTipText = "テキストファイルを開く";
             this.tsbOpenTextFile.Click += new System.EventHandler(this.tsmiOpenText_Click);
             // 
-            // tspSaveTextFile
+            // tsbSaveTextFile
             // 
-            this.tspSaveTextFile.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.tspSaveTextFile.Image = global::AskAgain.Properties.Resources.saveHS;
-            this.tspSaveTextFile.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.tspSaveTextFile.Name = "tspSaveTextFile";
-            this.tspSaveTextFile.Size = new System.Drawing.Size(23, 22);
-            this.tspSaveTextFile.Text = "toolStripButton2";
-            this.tspSaveTextFile.ToolTipText = "テキストファイルの保存";
-            this.tspSaveTextFile.Click += new System.EventHandler(this.tsmiSave_Click);
+            this.tsbSaveTextFile.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.tsbSaveTextFile.Image = global::AskAgain.Properties.Resources.saveHS;
+            this.tsbSaveTextFile.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbSaveTextFile.Name = "tsbSaveTextFile";
+            this.tsbSaveTextFile.Size = new System.Drawing.Size(23, 22);
+            this.tsbSaveTextFile.Text = "toolStripButton2";
+            this.tsbSaveTextFile.ToolTipText = "テキストファイルの保存";
+            this.tsbSaveTextFile.Click += new System.EventHandler(this.tsmiSave_Click);
             // 
             // toolStripSeparator3
             // 
@@ -1044,7 +1044,7 @@ namespace AskAgain
         private System.Windows.Forms.Panel pnlProgress;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton tsbOpenTextFile;
-        private System.Windows.Forms.ToolStripButton tspSaveTextFile;
+        private System.Windows.Forms.ToolStripButton tsbSaveTextFile;
         private System.Windows.Forms.ToolStripStatusLabel tsslMusicFileName;
         private System.Windows.Forms.Button btnBack;
         private System.Windows.Forms.Button btnForward;
@@ -1121,7 +1121,7 @@ namespace AskAgain
         private System.Windows.Forms.ToolStripMenuItem tsmiImport;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem tsmiJword;
-        private System.Windows.Forms.ToolStripMenuItem stmiLoadEIG;
+        private System.Windows.Forms.ToolStripMenuItem tsmiLoadEIG;
         private System.Windows.Forms.OpenFileDialog openEig;
         private System.Windows.Forms.ToolStripMenuItem tsmiEigs;
         private System.Windows.Forms.OpenFileDialog openEigs;

@@ -112,7 +112,7 @@ namespace AskAgain
                     this.APPTITLE += "PRO";
                     this.tsbRecord.Enabled = true;
                     this.tsmiEngDict.Enabled = true;
-                    stmiLoadEIG.Enabled = true;
+                    tsmiLoadEIG.Enabled = true;
                 }
                 else
                 {
@@ -122,7 +122,7 @@ namespace AskAgain
                     this.tsbSpellCheck.Enabled = false;
                     this.tsbRecord.Enabled = false;
                     this.tsmiEngDict.Enabled = false;
-                    stmiLoadEIG.Enabled = false;
+                    tsmiLoadEIG.Enabled = false;
                 }
                 this.ClientSize = Settings.Default.ClientSize;
                 WindowState = Settings.Default.WindowState;
@@ -1346,7 +1346,7 @@ namespace AskAgain
         }
 
         //eigのオープン
-        private void stmiLoadEIG_Click(object sender, EventArgs e)
+        private void tsmiLoadEIG_Click(object sender, EventArgs e)
         {
             string bkFile = Properties.Settings.Default.FileName_Text;
             string bkText = tbMain.Text;

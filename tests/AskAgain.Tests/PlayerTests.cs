@@ -26,7 +26,7 @@ namespace AskAgain.Tests
                 Assert.False(app.Get<ToolStripButton>("tsbSpellCheck").Enabled);
                 Assert.False(app.Get<ToolStripButton>("tsbRecord").Enabled);
                 Assert.False(app.Get<ToolStripMenuItem>("tsmiEngDict").Enabled);
-                Assert.False(app.Get<ToolStripMenuItem>("stmiLoadEIG").Enabled);
+                Assert.False(app.Get<ToolStripMenuItem>("tsmiLoadEIG").Enabled);
                 Assert.False(app.Get<Label>("lblTry").Visible);
                 Assert.False(app.Get<ToolStripMenuItem>("tsmiRegist").Available);
             }

@@ -163,7 +163,7 @@ namespace AskAgain.Tests
                 string text = Path.Combine(app.Dir, "old.txt");
                 File.WriteAllText(text, "old");
                 app.Call("openTxt", text);
-                app.Run("stmiLoadEIG_Click", App.Choose(eig));
+                app.Run("tsmiLoadEIG_Click", App.Choose(eig));
                 Assert.Equal("Loaded text.", app.Get<TextBox>("tbMain").Text);
                 Assert.Equal("訳", app.Get<List<DictationParts>>("LDList").Single().JSentence);
                 string song = Path.Combine(app.Dir, "song.wav");
@@ -184,7 +184,7 @@ namespace AskAgain.Tests
                 TextBox tbMain = app.Get<TextBox>("tbMain");
                 string eig = Eig(app, "q.eig", "Bad.", "../evil.wav");
                 tbMain.Text = "mine";
-                List<string> shown = app.Run("stmiLoadEIG_Click",
+                List<string> shown = app.Run("tsmiLoadEIG_Click",
                     App.Press(DialogResult.No), App.Choose(eig), App.Press(DialogResult.OK));
                 Assert.Equal("音声ファイル名が不正です。", shown.Last());
                 Assert.Equal("mine", tbMain.Text);
@@ -192,7 +192,7 @@ namespace AskAgain.Tests
 
                 app.Get<List<DictationParts>>("LDList").Add(Part("Kept.", "残る"));
                 Assert.Equal(new[] { "現在作成中の問題データはクリアされますがよろしいですか？" },
-                    app.Run("stmiLoadEIG_Click", App.Press(DialogResult.Cancel)));
+                    app.Run("tsmiLoadEIG_Click", App.Press(DialogResult.Cancel)));
                 Assert.Equal("Kept.", app.Get<List<DictationParts>>("LDList").Single().Sentence);
             }
         }
