@@ -1233,10 +1233,10 @@ namespace AskAgain
                         //登録
                         for (int i = 0; i < irregWords.Length; i++)
                         {
-                            string spWord = irregWords[i];
-                            if (!wordList.ContainsKey(spWord))
+                            string irregForm = irregWords[i];
+                            if (!wordList.ContainsKey(irregForm))
                             {
-                                wordList.Add(spWord, translatedWord);
+                                wordList.Add(irregForm, translatedWord);
                             }
                             else
                             {
@@ -1246,8 +1246,8 @@ namespace AskAgain
                                 if (i == 0)//登録済みの場合変わり者語は最優先の単語へ変更
                                 {
 
-                                    wordList.Remove(spWord);
-                                    wordList.Add(spWord, translatedWord);
+                                    wordList.Remove(irregForm);
+                                    wordList.Add(irregForm, translatedWord);
                                 }
                             }
                         }
